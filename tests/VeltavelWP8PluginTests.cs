@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IxneLia;
 using Xunit;
 
 namespace IxneLia.Tests
